@@ -1,0 +1,22 @@
+using Xunit;
+
+namespace PenfriendTransferWizard.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void OpensOnTheWelcomePageAndNextBringsTheNextPage()
+        {
+            using (Wizard wizard = new Wizard())
+            {
+                Assert.True(wizard.Find("p1_Welcome").Visible);
+                Assert.False(wizard.Find("btnBack").Enabled);
+
+                wizard.Next();
+
+                Assert.False(wizard.Find("p1_Welcome").Visible);
+                Assert.True(wizard.Find("p2_ConnectOldInstructions").Visible);
+            }
+        }
+    }
+}
