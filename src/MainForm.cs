@@ -327,7 +327,7 @@ namespace PenfriendTransferWizard
                 case "p2_ConnectOldInstructions":
                     break;
 
-                case "p3_SearchOldPen":
+                case "Page3SearchOld":
                     if (e.Direction == DevExpress.XtraWizard.Direction.Forward)
                     {
                         SearchOldPen();
@@ -459,10 +459,6 @@ namespace PenfriendTransferWizard
                     {
                         _UsbWatcher_DeviceInserted(devId);
                         break;
-                    }
-                    else
-                    {
-                        _bPenConnected = false;
                     }
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +49,32 @@ namespace PenfriendTransferWizard.Tests
         public string Drive(string sLetter)
         {
             return Path.Combine(Folder, sLetter + ":");
+        }
+
+        /// <summary>
+        /// Writes half a second of 8 kHz 16-bit mono silence as a WAV file into the REC folder of
+        /// the pen on drive E.
+        /// </summary>
+        public void Record(string sName)
+        {
+            string sFile = Path.Combine(Drive("E"), "REC", sName);
+            Directory.CreateDirectory(Path.GetDirectoryName(sFile));
+            using (BinaryWriter writer = new BinaryWriter(File.Create(sFile)))
+            {
+                writer.Write(Encoding.ASCII.GetBytes("RIFF"));
+                writer.Write(36 + 8000);
+                writer.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
+                writer.Write(16);
+                writer.Write((short)1);
+                writer.Write((short)1);
+                writer.Write(8000);
+                writer.Write(16000);
+                writer.Write((short)2);
+                writer.Write((short)16);
+                writer.Write(Encoding.ASCII.GetBytes("data"));
+                writer.Write(8000);
+                writer.Write(new byte[8000]);
+            }
         }
 
         public Control Find(string sName)
