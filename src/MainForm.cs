@@ -64,9 +64,10 @@ namespace PenfriendTransferWizard
 
             // Each run gets its own timestamped folders, to the millisecond, so earlier runs'
             // files are never mixed in.
-            sTempFolderWAV = Path.GetTempPath() + "\\PFriend2\\WAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\";
-            sTempFolderFFMPEGWAV = Path.GetTempPath() + "\\PFriend2\\FFMPEGWAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\";
-            sTempFolderFFSOX = Path.GetTempPath() + "\\PFriend2\\FFMPEGSOXWAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\";
+            // GetFullPath normalises the separators, which SoX and FFmpeg receive as they are.
+            sTempFolderWAV = Path.GetFullPath(Path.GetTempPath() + "\\PFriend2\\WAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\");
+            sTempFolderFFMPEGWAV = Path.GetFullPath(Path.GetTempPath() + "\\PFriend2\\FFMPEGWAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\");
+            sTempFolderFFSOX = Path.GetFullPath(Path.GetTempPath() + "\\PFriend2\\FFMPEGSOXWAV\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "\\\\");
 
             Directory.CreateDirectory(sTempFolderFFMPEGWAV);
             Directory.CreateDirectory(sTempFolderWAV);
@@ -253,7 +254,7 @@ namespace PenfriendTransferWizard
                     File.Copy(f, filenameresample, true);
                     lb_ConversionStat = "Copying To PENfriend 2";
                     sCurrentPutPath = fn;
-                    _bwCopyMp3.ReportProgress(sWAVFolder.IndexOf(f));
+                    _bwCopyMp3.ReportProgress(sWAVFolder.IndexOf(f) + 1);
 
                 }
 
@@ -279,17 +280,18 @@ namespace PenfriendTransferWizard
 
         private void _bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            string sDrive = _sSelectedDrive + @"Rec\\";
+            string sDrive = Regex.Escape(new DirectoryInfo(_sSelectedDrive + @"Rec\").FullName);
 
             foreach (string f in l_Penfiles)
             {
                 FileInfo fi = new FileInfo(f);
                 string scurrentPath = fi.DirectoryName.ToString();
 
-                // The doubled backslashes in sDrive are regex escapes, so the pattern matches the
-                // literal "X:\Rec\" prefix, ignoring case. Sub-folders under Rec are recreated
-                // under the temp folder. For example, "E:\Rec\A" becomes the temp folder plus "A".
-                string x2Path = Regex.Replace(scurrentPath, sDrive, sTempFolderWAV, RegexOptions.IgnoreCase);
+                // sDrive is the escaped full path of the pen's Rec folder, matched ignoring case
+                // against the folder with a separator appended, so a file directly in Rec matches
+                // too. Sub-folders under Rec are recreated under the temp folder. For example,
+                // "E:\Rec\A" becomes the temp folder plus "A".
+                string x2Path = Regex.Replace(scurrentPath + Path.DirectorySeparatorChar, sDrive, sTempFolderWAV, RegexOptions.IgnoreCase);
 
                 string newFilename = Path.Combine(x2Path, fi.Name);
 
@@ -349,9 +351,8 @@ namespace PenfriendTransferWizard
                     if (e.Direction == DevExpress.XtraWizard.Direction.Forward)
                     {
                         p5_CopyOldFiles.AllowNext = false;
+                        StartGettingAudioRecordings();
                     }
-                    // Unlike the other steps, this one runs when moving back as well as forward.
-                    StartGettingAudioRecordings();
                     break;
 
                 case "p6_UnplugOldConnectNew":

@@ -30,7 +30,7 @@ namespace PenfriendTransferWizard.Tests
             using (Wizard wizard = new Wizard(Wizard.OldPen, Wizard.Mouse))
             {
                 wizard.Record("Rec00001.wav");
-                wizard.Record(@"Folder\Rec00002.wav");
+                wizard.Record("Folder/Rec00002.wav");
                 wizard.Record("Rec30911.wav");
 
                 wizard.Next();
