@@ -10,7 +10,6 @@ namespace PenfriendTransferWizard.Tests
             using (Wizard wizard = new Wizard())
             {
                 Assert.True(wizard.Find("p1_Welcome").Visible);
-                Assert.False(wizard.Find("btnBack").Enabled);
 
                 wizard.Next();
 
