@@ -129,6 +129,12 @@ namespace PenfriendTransferWizard
         void _bwCopyMp3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             lb_ConverStat.Text = "";
+            // A failed conversion or copy shows its error instead of reporting the transfer complete.
+            if (e.Error != null)
+            {
+                lblPutAudioStatus.Text = e.Error.Message;
+                return;
+            }
             lblPutAudioStatus.Text = "File Transfer Complete";
             labelControl8.Text = "File Update Complete";
 
@@ -179,6 +185,8 @@ namespace PenfriendTransferWizard
                     p.StartInfo.UseShellExecute = false;
                     p.StartInfo.CreateNoWindow = true;
                     p.Start();
+                    // FFmpeg's banner and progress are read off, or the full pipe would block it.
+                    p.StandardError.ReadToEnd();
                     p.WaitForExit();
 
                     p.Close();
@@ -265,10 +273,16 @@ namespace PenfriendTransferWizard
 
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failed backup shows its error instead.
+            if (e.Error != null)
+            {
+                lblGetAudioStatus.Text = e.Error.Message;
+                return;
+            }
             lblGetAudioStatus.Text = "Copied all files";
 
             labelControl5.Text = "Backup Complete. Click Next to continue";
-            // Next stays disabled from entering this page until the backup worker finishes.
+            // Next stays disabled from entering this page until the backup worker succeeds.
             p5_CopyOldFiles.AllowNext = true;
         }
 
@@ -348,7 +362,8 @@ namespace PenfriendTransferWizard
                     break;
 
                 case "p5_CopyOldFiles":
-                    if (e.Direction == DevExpress.XtraWizard.Direction.Forward)
+                    // Coming back while the backup still runs leaves it running.
+                    if (e.Direction == DevExpress.XtraWizard.Direction.Forward && !_bwCopyWav.IsBusy)
                     {
                         p5_CopyOldFiles.AllowNext = false;
                         StartGettingAudioRecordings();
@@ -369,7 +384,8 @@ namespace PenfriendTransferWizard
                     break;
 
                 case "p9_ConvertCopy":
-                    if (e.Direction == DevExpress.XtraWizard.Direction.Forward)
+                    // Coming back while the conversion still runs leaves it running.
+                    if (e.Direction == DevExpress.XtraWizard.Direction.Forward && !_bwCopyMp3.IsBusy)
                     {
                         StartPuttingAudioRecordings();
                     }
@@ -385,6 +401,7 @@ namespace PenfriendTransferWizard
         private void StartPuttingAudioRecordings()
         {
             string[] wavFileArray = Directory.GetFiles(sTempFolderWAV, "*.wav", SearchOption.AllDirectories);
+            sWAVFolder.Clear();
             sWAVFolder.AddRange(wavFileArray);
             sNewPenPath = _sSelectedDrive + @"Rec\\";
             // Maximum is a file count, matching the count-based values the worker reports.

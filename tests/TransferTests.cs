@@ -44,18 +44,38 @@ namespace PenfriendTransferWizard.Tests
             }
         }
 
+        [Fact]
+        public void AConversionWithoutSoXShowsItsErrorInsteadOfCompletion()
+        {
+            string sConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            // Under Mono this is the application-data folder, where SoX is looked for.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            try
+            {
+                using (Wizard wizard = new Wizard(Wizard.OldPen))
+                {
+                    Transfer(wizard, "sox.exe");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", sConfig);
+            }
+        }
+
         /// <summary>
         /// Backs up the old pen's recordings, swaps it for a new pen, converts and copies them,
-        /// and gives the new pen's Rec folder.
+        /// and gives the new pen's Rec folder once the status shows the given text.
         /// </summary>
-        private static string Transfer(Wizard wizard)
+        private static string Transfer(Wizard wizard, string sStatus = "File Transfer Complete")
         {
             wizard.Record("Rec00001.wav");
             wizard.Record("Folder/Rec00002.wav");
             wizard.Record("Rec30911.wav");
 
-            for (int n = 0; n < 4; n++)
+            for (int n = 0; n < 3; n++)
                 wizard.Next();
+            EnterTwice(wizard);
             Assert.True(wizard.Find("p5_CopyOldFiles").Visible);
             wizard.WaitFor(() => wizard.Find("btnNext").Enabled);
             Assert.Equal("Copied all files", wizard.Find("lblGetAudioStatus").Text);
@@ -67,11 +87,22 @@ namespace PenfriendTransferWizard.Tests
             wizard.Click("btnBack");
             Assert.True(wizard.Find("btnNext").Enabled);
 
-            for (int n = 0; n < 4; n++)
+            for (int n = 0; n < 3; n++)
                 wizard.Next();
+            EnterTwice(wizard);
             Assert.True(wizard.Find("p9_ConvertCopy").Visible);
-            wizard.WaitFor(() => wizard.Find("lblPutAudioStatus").Text == "File Transfer Complete");
+            wizard.WaitFor(() => wizard.Find("lblPutAudioStatus").Text.Contains(sStatus));
             return Path.Combine(wizard.Drive("F"), "Rec");
+        }
+
+        /// <summary>
+        /// Enters the next page, goes back and enters it again before the message loop runs, so
+        /// the page's worker is still busy.
+        /// </summary>
+        private static void EnterTwice(Wizard wizard)
+        {
+            foreach (string sName in new[] { "btnNext", "btnBack", "btnNext" })
+                ((Button)wizard.Find(sName)).PerformClick();
         }
     }
 }
