@@ -299,7 +299,7 @@ namespace PenfriendTransferWizard
             foreach (string f in l_Penfiles)
             {
                 FileInfo fi = new FileInfo(f);
-                string scurrentPath = fi.DirectoryName.ToString();
+                string scurrentPath = fi.DirectoryName;
 
                 // sDrive is the escaped full path of the pen's Rec folder, matched ignoring case
                 // against the folder with a separator appended, so a file directly in Rec matches
@@ -333,8 +333,7 @@ namespace PenfriendTransferWizard
         /// </summary>
         private void wizardControl1_SelectedPageChanging(object sender, DevExpress.XtraWizard.WizardPageChangingEventArgs e)
         {
-            string n;
-            switch ((n = e.Page.Name.ToString()))
+            switch (e.Page.Name)
             {
 
                 case "p1_Welcome":
