@@ -103,7 +103,6 @@ namespace PenfriendTransferWizard
             dir_FFMPEG = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
                              @"\PENfriendConverter\FFMPEG\bin\ffmpeg";
             _bwCopyWav = new BackgroundWorker();
-            _bwCopyWav = new BackgroundWorker();
             _bwCopyWav.DoWork += _bw_DoWork;
             _bwCopyWav.RunWorkerCompleted += bw_RunWorkerCompleted;
             _bwCopyWav.ProgressChanged += bw_ProgressChanged;
@@ -514,7 +513,6 @@ namespace PenfriendTransferWizard
                         _sSelectedDrive = oMassHelper.DriveLetter + @":\\";
                         _bPenConnected = true;
                         _nConnectedPens++;
-                        _bPenConnected = true;
                         _bOldGen = true;
                         SearchOldPen();
 
@@ -531,7 +529,6 @@ namespace PenfriendTransferWizard
                         _sSelectedDrive = oMassHelper.DriveLetter + @":\\";
                         _bPenConnected = true;
                         _nConnectedPens++;
-                        _bPenConnected = true;
                         _bOldGen = false;
                         SearchNewPen();
 
