@@ -304,13 +304,13 @@ namespace PenfriendTransferWizard
                 // against the folder with a separator appended, so a file directly in Rec matches
                 // too. Sub-folders under Rec are recreated under the temp folder. For example,
                 // "E:\Rec\A" becomes the temp folder plus "A".
-                string x2Path = Regex.Replace(scurrentPath + Path.DirectorySeparatorChar, sDrive, sTempFolderWAV, RegexOptions.IgnoreCase);
+                string sTempPath = Regex.Replace(scurrentPath + Path.DirectorySeparatorChar, sDrive, sTempFolderWAV, RegexOptions.IgnoreCase);
 
-                string newFilename = Path.Combine(x2Path, fi.Name);
+                string newFilename = Path.Combine(sTempPath, fi.Name);
 
-                if (!Directory.Exists(x2Path))
+                if (!Directory.Exists(sTempPath))
                 {
-                    Directory.CreateDirectory(x2Path);
+                    Directory.CreateDirectory(sTempPath);
                 }
                 sCurrentGetFile = fi.Name;
                 File.Copy(fi.FullName, newFilename, true);
